@@ -1,0 +1,34 @@
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+using System.Data.Entity.ModelConfiguration.Conventions;
+
+using Infrastructure.Crosscutting.Framework.Utils;
+
+using Domain.MainBoundedContext.HumanResourcesModule.Aggregates.LeaveApplicationAgg;
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.HumanResourcesModule
+{
+    internal class LeaveApplicationEntityConfiguration : EntityTypeConfiguration<LeaveApplication>
+    {
+        public LeaveApplicationEntityConfiguration()
+        {
+
+            this.HasKey(x => x.Id);
+            this.Property(t => t.SequentialId).HasColumnAnnotation("Index",
+                    new IndexAnnotation(new System.ComponentModel.DataAnnotations.Schema.IndexAttribute { IsClustered = true, IsUnique = true }));
+
+
+            this.Property(x => x.CreatedBy).HasMaxLength(256);
+            this.Property(x => x.ModifiedBy).HasMaxLength(256);
+
+            this.Property(x => x.Duration.StartDate).HasColumnType("date");
+            this.Property(x => x.Duration.EndDate).HasColumnType("date");
+
+            this.Property(x => x.Reason).HasMaxLength(256);
+            this.Property(x => x.RecalledBy).HasMaxLength(256);
+            this.Property(x => x.RecallRemarks).HasMaxLength(256);
+            this.Property(x => x.AuthorizedBy).HasMaxLength(256);
+            ToTable(string.Format("{0}LeaveApplications", DefaultSettings.Instance.TablePrefix));
+        }
+    }
+}

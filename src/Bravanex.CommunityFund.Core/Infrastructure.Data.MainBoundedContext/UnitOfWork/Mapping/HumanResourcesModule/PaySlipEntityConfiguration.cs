@@ -1,0 +1,30 @@
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+using System.Data.Entity.ModelConfiguration.Conventions;
+
+using Infrastructure.Crosscutting.Framework.Utils;
+
+using Domain.MainBoundedContext.HumanResourcesModule.Aggregates.PaySlipAgg;
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.HumanResourcesModule
+{
+    internal class PaySlipEntityConfiguration : EntityTypeConfiguration<PaySlip>
+    {
+        public PaySlipEntityConfiguration()
+        {
+
+            this.HasKey(x => x.Id);
+            this.Property(t => t.SequentialId).HasColumnAnnotation("Index",
+                    new IndexAnnotation(new System.ComponentModel.DataAnnotations.Schema.IndexAttribute { IsClustered = true, IsUnique = true }));
+
+
+            this.Property(x => x.CreatedBy).HasMaxLength(256);
+            this.Property(x => x.ModifiedBy).HasMaxLength(256);
+
+            this.Property(x => x.Remarks).HasMaxLength(256);
+            this.Property(t => t.Status).HasColumnAnnotation("Index",
+                    new IndexAnnotation(new System.ComponentModel.DataAnnotations.Schema.IndexAttribute("IX_PaySlip_Status")));
+            ToTable(string.Format("{0}PaySlips", DefaultSettings.Instance.TablePrefix));
+        }
+    }
+}

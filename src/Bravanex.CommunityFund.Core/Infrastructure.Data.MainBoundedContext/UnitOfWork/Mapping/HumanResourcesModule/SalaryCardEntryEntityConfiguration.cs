@@ -1,0 +1,27 @@
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+using System.Data.Entity.ModelConfiguration.Conventions;
+
+using Infrastructure.Crosscutting.Framework.Utils;
+
+using Domain.MainBoundedContext.HumanResourcesModule.Aggregates.SalaryCardEntryAgg;
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.HumanResourcesModule
+{
+    internal class SalaryCardEntryEntityConfiguration : EntityTypeConfiguration<SalaryCardEntry>
+    {
+        public SalaryCardEntryEntityConfiguration()
+        {
+
+            this.HasKey(x => x.Id);
+            this.Property(t => t.SequentialId).HasColumnAnnotation("Index",
+                    new IndexAnnotation(new System.ComponentModel.DataAnnotations.Schema.IndexAttribute { IsClustered = true, IsUnique = true }));
+
+
+            this.Property(x => x.CreatedBy).HasMaxLength(256);
+            this.Property(x => x.ModifiedBy).HasMaxLength(256);
+
+            ToTable(string.Format("{0}SalaryCardEntries", DefaultSettings.Instance.TablePrefix));
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+
+using Domain.Seedwork;
+using Domain.MainBoundedContext.AccountsModule.Aggregates.BankReconciliationDiscrepancyAgg;
+using System.ComponentModel.DataAnnotations.Schema;
+
+using Infrastructure.Crosscutting.Framework.Utils;
+
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.AccountsModule
+{
+	internal class BankReconciliationDiscrepancyEntityConfiguration : EntityTypeConfiguration<BankReconciliationDiscrepancy>
+	{
+		public BankReconciliationDiscrepancyEntityConfiguration()
+		{
+			// Primary Key
+            this.HasKey(x => x.Id);
+
+			this.Property(t => t.SequentialId)
+				.HasColumnAnnotation("Index", new IndexAnnotation(new IndexAttribute { IsClustered = true, IsUnique = true }));
+
+			this.Property(x => x.CreatedBy)
+					.HasMaxLength(256);
+			this.Property(x => x.ModifiedBy)
+					.HasMaxLength(256);
+			this.Property(x => x.Remarks)
+					.HasMaxLength(256);
+			this.Property(x => x.ValueDate)
+					.HasColumnType("date");
+
+			//Table & Column Mappings
+			this.ToTable(string.Format("{0}BankReconciliationDiscrepancies", DefaultSettings.Instance.TablePrefix));
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using Domain.MainBoundedContext.FrontOfficeModule.Aggregates.BankersChequeLeafAgg;
+using Infrastructure.Crosscutting.Framework.Utils;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.FrontOfficeModule
+{
+    internal class BankersChequeLeafEntityConfiguration : EntityTypeConfiguration<BankersChequeLeaf>
+    {
+        public BankersChequeLeafEntityConfiguration()
+        {
+            // Primary Key
+            this.HasKey(x => x.Id);
+
+            this.Property(t => t.SequentialId)
+                .HasColumnAnnotation(IndexAnnotation.AnnotationName,
+                    new IndexAnnotation(new IndexAttribute() { IsClustered = true, IsUnique = true }));
+
+            // Properties
+            this.Property(x => x.CreatedBy).HasMaxLength(256);
+            this.Property(x => x.ModifiedBy).HasMaxLength(256);
+            this.Property(x => x.WrittenBy).HasMaxLength(256);
+            this.Property(x => x.PrintedBy).HasMaxLength(256);
+            this.Property(x => x.Payee).HasMaxLength(256);
+            this.Property(x => x.Reference).HasMaxLength(256);
+
+            // Table & Column Mappings
+            this.ToTable($"{DefaultSettings.Instance.TablePrefix}BankersChequeLeaves");
+        }
+    }
+}

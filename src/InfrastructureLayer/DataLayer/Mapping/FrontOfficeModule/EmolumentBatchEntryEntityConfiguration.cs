@@ -1,0 +1,34 @@
+using Domain.MainBoundedContext.FrontOfficeModule.Aggregates.EmolumentBatchEntryAgg;
+using Infrastructure.Crosscutting.Framework.Utils;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.FrontOfficeModule
+{
+    internal class EmolumentBatchEntryEntityConfiguration : EntityTypeConfiguration<EmolumentBatchEntry>
+    {
+        public EmolumentBatchEntryEntityConfiguration()
+        {
+            // Primary Key
+            this.HasKey(x => x.Id);
+
+            this.Property(t => t.SequentialId)
+                .HasColumnAnnotation(IndexAnnotation.AnnotationName,
+                    new IndexAnnotation(new IndexAttribute() { IsClustered = true, IsUnique = true }));
+
+            // Properties
+            this.Property(x => x.CreatedBy).HasMaxLength(256);
+            this.Property(x => x.ModifiedBy).HasMaxLength(256);
+            this.Property(x => x.Beneficiary).HasMaxLength(256);
+            this.Property(x => x.Reference).HasMaxLength(256);
+            this.Property(x => x.AutowireAccountNumber).HasMaxLength(256);
+
+            this.Property(t => t.Status).HasColumnAnnotation(IndexAnnotation.AnnotationName,
+                    new IndexAnnotation(new IndexAttribute("IX_EmolumentBatchEntry_Status")));
+
+            // Table & Column Mappings
+            this.ToTable($"{DefaultSettings.Instance.TablePrefix}EmolumentBatchEntries");
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Domain.MainBoundedContext.FrontOfficeModule.Aggregates.FixedDepositTypeAttachedProductAgg;
+using Infrastructure.Crosscutting.Framework.Utils;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Infrastructure.Annotations;
+using System.Data.Entity.ModelConfiguration;
+
+namespace Infrastructure.Data.MainBoundedContext.UnitOfWork.Mapping.FrontOfficeModule
+{
+    internal class FixedDepositTypeAttachedProductEntityConfiguration : EntityTypeConfiguration<FixedDepositTypeAttachedProduct>
+    {
+        public FixedDepositTypeAttachedProductEntityConfiguration()
+        {
+            // Primary Key
+            this.HasKey(x => x.Id);
+
+            this.Property(t => t.SequentialId)
+                .HasColumnAnnotation(IndexAnnotation.AnnotationName,
+                    new IndexAnnotation(new IndexAttribute() { IsClustered = true, IsUnique = true }));
+
+            // Properties
+            this.Property(x => x.CreatedBy).HasMaxLength(256);
+            this.Property(x => x.ModifiedBy).HasMaxLength(256);
+
+            this.Property(t => t.ProductCode).HasColumnAnnotation(IndexAnnotation.AnnotationName,
+                    new IndexAnnotation(new IndexAttribute("IX_FixedDepositTypeAttachedProduct_ProductCode")));
+
+            this.Property(t => t.TargetProductId).HasColumnAnnotation(IndexAnnotation.AnnotationName,
+                    new IndexAnnotation(new IndexAttribute("IX_FixedDepositTypeAttachedProduct_TargetProductId")));
+
+            // Table & Column Mappings
+            this.ToTable($"{DefaultSettings.Instance.TablePrefix}FixedDepositTypeAttachedProducts");
+        }
+    }
+}
