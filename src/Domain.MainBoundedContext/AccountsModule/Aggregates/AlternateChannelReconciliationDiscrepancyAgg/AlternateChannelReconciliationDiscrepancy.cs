@@ -1,0 +1,25 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.AccountsModule.Aggregates.AlternateChannelReconciliationDiscrepancyAgg
+{
+    public class AlternateChannelReconciliationDiscrepancy : Entity
+    {
+        public string Column1 { get; set; }
+
+        public string Column2 { get; set; }
+
+        public string Column3 { get; set; }
+
+        public string Column4 { get; set; }
+
+        public string Column5 { get; set; }
+
+        public string Column6 { get; set; }
+
+        public string Column7 { get; set; }
+
+        public string Column8 { get; set; }
+
+        public int Status { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.AccountsModule.Aggregates.AlternateChannelTypeCommissionAgg
+{
+    public class AlternateChannelTypeCommission : Entity
+    {
+        public int AlternateChannelType { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.AccountsModule.Aggregates.InterAccountTransferBatchAgg
+{
+    public class InterAccountTransferBatch : Entity
+    {
+        public string Remarks { get; set; }
+
+        public string AuditedBy { get; set; }
+
+        public string AuditRemarks { get; set; }
+
+        public string AuthorizedBy { get; set; }
+
+        public string AuthorizationRemarks { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.AccountsModule.Aggregates.InterAccountTransferBatchDynamicChargeAgg
+{
+    public class InterAccountTransferBatchDynamicCharge : Entity
+    {
+    }
+}

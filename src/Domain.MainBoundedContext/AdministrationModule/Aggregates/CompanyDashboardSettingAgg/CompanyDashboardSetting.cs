@@ -1,0 +1,8 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.AdministrationModule.Aggregates.CompanyDashboardSettingAgg
+{
+    public class CompanyDashboardSetting : Entity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.AlternateChannelsModule.Aggregates.MobileLoanAgg
+{
+    public class MobileLoan : Entity
+    {
+        public string Description { get; set; }
+    }
+}

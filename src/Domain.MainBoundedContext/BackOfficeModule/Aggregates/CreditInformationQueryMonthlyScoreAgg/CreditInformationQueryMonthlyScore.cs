@@ -1,0 +1,9 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.BackOfficeModule.Aggregates.CreditInformationQueryMonthlyScoreAgg
+{
+    public class CreditInformationQueryMonthlyScore : Entity
+    {
+        public string Month { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.BackOfficeModule.Aggregates.LoanAgingSpoolEntryAgg
+{
+    public class LoanAgingSpoolEntry : Entity
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.BackOfficeModule.Aggregates.LoanAppraisalFactorAgg
+{
+    public class LoanAppraisalFactor : Entity
+    {
+        public string Description { get; set; }
+
+        public string MathExpression { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.FrontOfficeModule.Aggregates.AlternateChannelConfigurationAgg
+{
+    public class AlternateChannelConfiguration : Entity
+    {
+        public string Description { get; set; }
+
+        public int Type { get; set; }
+    }
+}

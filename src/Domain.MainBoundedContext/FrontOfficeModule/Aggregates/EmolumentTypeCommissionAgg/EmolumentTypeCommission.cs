@@ -1,0 +1,8 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.FrontOfficeModule.Aggregates.EmolumentTypeCommissionAgg
+{
+    public class EmolumentTypeCommission : Entity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.FrontOfficeModule.Aggregates.ExternalAgencyAgg
+{
+    public class ExternalAgency : Entity
+    {
+        public string Description { get; set; }
+    }
+}

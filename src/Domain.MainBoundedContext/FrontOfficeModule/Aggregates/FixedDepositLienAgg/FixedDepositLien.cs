@@ -1,0 +1,8 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.FrontOfficeModule.Aggregates.FixedDepositLienAgg
+{
+    public class FixedDepositLien : Entity
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.HumanResourcesModule.Aggregates.EmployeeFringeBenefitTaxEntryAgg
+{
+    public class EmployeeFringeBenefitTaxEntry : Entity
+    {
+        public string Description { get; set; }
+
+        public string Remarks { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.HumanResourcesModule.Aggregates.SalaryCardAgg
+{
+    public class SalaryCard : Entity
+    {
+        public string Remarks { get; set; }
+
+        public int CardNumber { get; set; }
+    }
+}

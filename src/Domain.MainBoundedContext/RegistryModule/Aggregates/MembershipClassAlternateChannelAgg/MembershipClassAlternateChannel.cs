@@ -1,0 +1,8 @@
+using Domain.Seedwork;
+
+namespace Domain.MainBoundedContext.RegistryModule.Aggregates.MembershipClassAlternateChannelAgg
+{
+    public class MembershipClassAlternateChannel : Entity
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Domain.MainBoundedContext.ValueObjects
+{
+    public class Duration
+    {
+        public DateTime StartDate { get; set; }
+
+        public DateTime EndDate { get; set; }
+    }
+}
