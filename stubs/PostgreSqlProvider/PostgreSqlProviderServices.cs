@@ -12,8 +12,6 @@ namespace PostgreSqlProvider
     {
         public const string ProviderInvariantName = "Npgsql";
 
-        private static readonly DbProviderManifest Manifest = new PostgreSqlProviderManifest();
-
         private PostgreSqlProviderServices()
         {
         }
@@ -27,7 +25,7 @@ namespace PostgreSqlProvider
 
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
-            return Manifest;
+            return new PostgreSqlProviderManifest();
         }
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
