@@ -17,9 +17,7 @@ namespace BackEnd.Tests
 
         public static T New<T>() where T : Entity, new()
         {
-            var record = Fill(new T());
-            record.Id = Guid.NewGuid();
-            return record;
+            return Fill(new T());
         }
 
         public static void Store(params Entity[] records)
