@@ -97,7 +97,7 @@ namespace PostgreSqlProvider
                 case DbScanExpression _:
                     return new SqlSelectStatement { From = Table(expression) };
                 case DbFilterExpression filter:
-                    statement = Bind(filter.Input.VariableName, filter.Input.Expression, s => s.Select == null && s.OrderBy == null && s.Limit == null);
+                    statement = Bind(filter.Input.VariableName, filter.Input.Expression, IsPlain);
                     var predicate = Scalar(filter.Predicate);
                     statement.Where = statement.Where == null ? predicate : "(" + statement.Where + " AND " + predicate + ")";
                     return statement;
@@ -106,7 +106,7 @@ namespace PostgreSqlProvider
                     statement.Select = Columns((DbNewInstanceExpression)project.Projection);
                     return statement;
                 case DbSortExpression sort:
-                    statement = Bind(sort.Input.VariableName, sort.Input.Expression, s => s.Select == null && s.OrderBy == null && s.Limit == null);
+                    statement = Bind(sort.Input.VariableName, sort.Input.Expression, IsPlain);
                     statement.OrderBy = string.Join(", ", sort.SortOrder.Select(k => Scalar(k.Expression) + (k.Ascending ? string.Empty : " DESC")));
                     return statement;
                 case DbLimitExpression limit:
@@ -114,7 +114,7 @@ namespace PostgreSqlProvider
                     statement.Limit = Scalar(limit.Limit);
                     return statement;
                 case DbGroupByExpression group when group.Keys.Count == 0:
-                    statement = Bind(group.Input.VariableName, group.Input.Expression, s => s.Select == null && s.OrderBy == null && s.Limit == null);
+                    statement = Bind(group.Input.VariableName, group.Input.Expression, IsPlain);
                     aliases[group.Input.GroupVariableName] = statement.Alias;
                     var properties = ((RowType)((CollectionType)group.ResultType.EdmType).TypeUsage.EdmType).Properties;
                     statement.Select = string.Join(", ", group.Aggregates.Select((a, i) => Aggregate((DbFunctionAggregate)a) + " AS " + Quote(properties[i].Name)));
@@ -122,6 +122,11 @@ namespace PostgreSqlProvider
                 default:
                     throw new NotSupportedException(expression.ExpressionKind.ToString());
             }
+        }
+
+        private static bool IsPlain(SqlSelectStatement statement)
+        {
+            return statement.Select == null && statement.OrderBy == null && statement.Limit == null;
         }
 
         private SqlSelectStatement Bind(string variable, DbExpression input, Func<SqlSelectStatement, bool> canMerge)
