@@ -31,7 +31,10 @@ namespace PostgreSqlProvider
             foreach (var parameter in tree.Parameters)
             {
                 var kind = ((PrimitiveType)parameter.Value.EdmType).PrimitiveTypeKind;
-                command.Parameters.Add(new NpgsqlParameter(parameter.Key, (DbType)Enum.Parse(typeof(DbType), kind.ToString())));
+                // Npgsql sends DbType.DateTime as timestamptz; untyped, a DateTime is typed by its Kind, as the constants are.
+                command.Parameters.Add(kind == PrimitiveTypeKind.DateTime
+                    ? new NpgsqlParameter { ParameterName = parameter.Key }
+                    : new NpgsqlParameter(parameter.Key, (DbType)Enum.Parse(typeof(DbType), kind.ToString())));
             }
 
             command.CommandText = Statement(tree);

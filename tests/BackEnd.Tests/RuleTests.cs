@@ -93,6 +93,12 @@ namespace BackEnd.Tests
             var stored = Records.ReadBack(entry);
             Assert.Equal(new DateTime(2026, 12, 10), stored.ValueDate);
             Assert.Equal(entry.CreatedDate, stored.CreatedDate);
+
+            var valueDate = stored.ValueDate;
+            using (var unitOfWork = Records.UnitOfWork())
+            {
+                Assert.Equal(entry.Id, unitOfWork.Set<GeneralLedgerEntry>().Single(e => e.Id == entry.Id && e.ValueDate == valueDate).Id);
+            }
         }
     }
 }
