@@ -2,7 +2,7 @@
 # Installs PostgreSQL where it is missing, starts its cluster and makes the role that the tests and the example connect as.
 set -euo pipefail
 
-if [ -z "$(ls /usr/lib/postgresql 2>/dev/null)" ]; then
+if [ -z "$(ls /usr/lib/postgresql/*/bin/postgres 2>/dev/null)" ]; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y postgresql
 fi
